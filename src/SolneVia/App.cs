@@ -14,12 +14,7 @@ namespace SolneVia
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public void InitializeComponent()
         {
-
-            #line 4 "..\..\App.xaml"
             this.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
-
-            #line default
-            #line hidden
         }
 
         /// <summary>
