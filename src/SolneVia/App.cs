@@ -11,7 +11,6 @@ namespace SolneVia
         /// InitializeComponent
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public void InitializeComponent()
         {
             this.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
@@ -23,7 +22,6 @@ namespace SolneVia
 
         [System.STAThreadAttribute()]
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public static void Main()
         {
             App app = new App();
